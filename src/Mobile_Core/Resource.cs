@@ -1,0 +1,9 @@
+namespace Mobile_Core
+{
+    /// <summary>
+    /// Empty subclass that exposes the Android-generated resource identifiers under this namespace.
+    /// </summary>
+    public class Resource : global::_Microsoft.Android.Resource.Designer.Resource
+    {
+    }
+}
