@@ -41,7 +41,7 @@ public class AuthService : IAuthService
             }
             
             // Log error for debugging
-            System.Diagnostics.Debug.WriteLine($"RequestOtp failed: {response.StatusCode} - {response.Error?.Content}");
+            System.Diagnostics.Debug.WriteLine($"RequestOtp failed: {response.StatusCode} - {(response.Error as Refit.ApiException)?.Content}");
             // Failures and exceptions both yield false; callers cannot tell a server refusal from
             // a network error.
             return false;
@@ -115,7 +115,7 @@ public class AuthService : IAuthService
             }
             
             // Log error for debugging
-            System.Diagnostics.Debug.WriteLine($"StoreLogin failed: {response.StatusCode} - {response.Error?.Content}");
+            System.Diagnostics.Debug.WriteLine($"StoreLogin failed: {response.StatusCode} - {(response.Error as Refit.ApiException)?.Content}");
             // A refused login returns false, but an exception is rethrown, so callers must handle
             // both.
             return (false, null, false);

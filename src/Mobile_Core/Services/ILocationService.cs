@@ -1,0 +1,6 @@
+namespace Mobile_Core.Services;
+
+public interface ILocationService
+{
+    Task<(double Latitude, double Longitude)> GetCurrentLocationAsync();
+}
