@@ -32,7 +32,9 @@ public static class MauiProgram
         builder.Services.AddSingleton<IGeofenceService, GeofenceService>();
 
         builder.Services.AddTransient<AuthHeaderHandler>();
-        builder.Services.AddRefitClient<IJalvovioApiClient>()
+        // A request that reaches no server throws its own exception, as AuthService catches it,
+        // instead of Refit wrapping it into the response.
+        builder.Services.AddRefitClient<IJalvovioApiClient>(new RefitSettings { TransportExceptionFactory = (_, exception, _) => exception })
             .ConfigureHttpClient(client => client.BaseAddress = new Uri(ApiConstants.GetBaseUrl()))
             .AddHttpMessageHandler<AuthHeaderHandler>();
         builder.Services.AddSingleton<IAuthService, AuthService>();
