@@ -57,7 +57,7 @@ public static class ApiServerApp
             lock (accounts)
             {
                 if (account.Password != request.CurrentPassword || string.IsNullOrEmpty(request.NewPassword))
-                    return Results.BadRequest(new { message = "Current password is wrong" });
+                    return Results.BadRequest(new { message = "The current password is wrong or the new one is empty" });
                 account.Password = request.NewPassword;
                 account.RequiresPasswordChange = false;
             }

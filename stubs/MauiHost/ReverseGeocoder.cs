@@ -1,5 +1,6 @@
 // Stand-in for the device's geocoding service: the placemark of a point is made from its
-// coordinates (a street per 100 m of latitude, a district per kilometre of longitude).
+// coordinates (a street per thousandth of a degree of latitude, a district per hundredth of a
+// degree of longitude).
 using Microsoft.Maui.Devices.Sensors;
 
 namespace MauiHost;
