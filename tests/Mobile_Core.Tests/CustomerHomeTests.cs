@@ -46,6 +46,22 @@ public class CustomerHomeTests
     }
 
     [Fact]
+    public async Task RefreshWithoutADeviceLocationEmptiesTheList()
+    {
+        await using var app = await TestApp.StartAsync();
+        var home = (CustomerHomePage)app.CreateWindow().CurrentPage;
+        var viewModel = (CustomerHomeViewModel)home.BindingContext;
+        await TestApp.WaitUntil(() => !viewModel.IsRefreshing);
+
+        app.Location.Current = null;
+        home.GetVisualTreeDescendants().OfType<RefreshView>().Single().Command.Execute(null);
+        await TestApp.WaitUntil(() => !viewModel.IsRefreshing);
+
+        Assert.Empty(viewModel.NearbyStores);
+        Assert.False(viewModel.HasStores);
+    }
+
+    [Fact]
     public async Task TappingAStoreOpensItsDetailPage()
     {
         await using var app = await TestApp.StartAsync();

@@ -58,8 +58,7 @@ public class CustomerHomeViewModel : BaseViewModel
         StoreSelectedCommand = new Command<StoreDto>(OnStoreSelected);
         SearchCommand = new Command(async () => await SearchStoresAsync());
 
-        // Started without awaiting, so an exception thrown here is never observed; the constructor
-        // returns before any stores are loaded.
+        // Started without awaiting: the constructor returns before any stores are loaded.
         _ = InitializeAsync();
     }
 
@@ -113,6 +112,11 @@ public class CustomerHomeViewModel : BaseViewModel
             }
             
             HasStores = NearbyStores.Count > 0;
+        }
+        catch (Exception ex)
+        {
+            HasStores = NearbyStores.Count > 0;
+            System.Diagnostics.Debug.WriteLine($"Error loading stores: {ex.Message}");
         }
         finally
         {
