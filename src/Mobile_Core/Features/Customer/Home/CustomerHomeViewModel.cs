@@ -1,6 +1,7 @@
 using System.Collections.ObjectModel;
 using System.Windows.Input;
 using Mobile_Core.Api;
+using Mobile_Core.Features.Customer.StoreDetail;
 using Mobile_Core.Models;
 
 namespace Mobile_Core.Features.Customer.Home;
@@ -130,7 +131,7 @@ public class CustomerHomeViewModel : BaseViewModel
         if (store == null) return;
         // Navigates by page type name and passes the store id as a query parameter for the detail
         // page to read.
-        await Shell.Current.GoToAsync($"{nameof(Mobile_Core.Features.Customer.StoreDetail.StoreDetailPage)}?StoreId={store.Id}");
+        await Shell.Current.GoToAsync($"{nameof(StoreDetailPage)}?StoreId={store.Id}");
     }
 
     private async Task SearchStoresAsync()
