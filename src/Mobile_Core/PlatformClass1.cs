@@ -1,7 +1,7 @@
 namespace Mobile_Core
 {
     /// <summary>
-    /// Empty placeholder type with no members; nothing in the shown code refers to it.
+    /// Empty placeholder type with no members; nothing in the project refers to it.
     /// </summary>
     public class PlatformClass1
     {

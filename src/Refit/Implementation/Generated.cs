@@ -58,7 +58,7 @@ namespace Refit.Implementation
             static readonly global::System.Type[] ______typeParameters6 = new global::System.Type[] { typeof(global::Mobile_Core.Models.InitiatePaymentDto) }; /// <inheritdoc />
             
             /// <summary>
-            /// Same shape as the RequestOtpAsync list: a single int for a path or query id.
+            /// A single int, the store id of GetStoreByIdAsync.
             /// </summary>
             static readonly global::System.Type[] ______typeParameters7 = new global::System.Type[] { typeof(int) }; /// <inheritdoc />
             
@@ -179,7 +179,7 @@ namespace Refit.Implementation
 
             /// <summary>
             /// A second set of arrays, 54 to 108, serves the explicit interface implementations
-            /// further down; each holds the same types as its twin, 0 to 53, offset by 54.
+            /// further down; each holds the same types as its twin in the first set, in order.
             /// </summary>
             static readonly global::System.Type[] ______typeParameters54 = new global::System.Type[] { typeof(global::Mobile_Core.Models.RequestOtpDto) };
             static readonly global::System.Type[] ______typeParameters55 = new global::System.Type[] { typeof(global::Mobile_Core.Models.VerifyOtpDto) };
@@ -250,7 +250,7 @@ namespace Refit.Implementation
             public async global::System.Threading.Tasks.Task<global::Refit.ApiResponse<object>> PingAsync()
             {
                 // Methods without parameters pass an empty arguments array together with
-                // Array.Empty of Type, so no array is allocated per call.
+                // Array.Empty of Type, so no type array is allocated per call.
                 var ______arguments = new object[] {  };
                 // The request builder is asked for the function on every call, so any caching of
                 // method lookups is done inside the builder.
