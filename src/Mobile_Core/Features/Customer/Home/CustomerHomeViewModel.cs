@@ -111,16 +111,14 @@ public class CustomerHomeViewModel : BaseViewModel
                     NearbyStores.Add(store);
                 }
             }
-            
-            HasStores = NearbyStores.Count > 0;
         }
         catch (Exception ex)
         {
-            HasStores = NearbyStores.Count > 0;
             System.Diagnostics.Debug.WriteLine($"Error loading stores: {ex.Message}");
         }
         finally
         {
+            HasStores = NearbyStores.Count > 0;
             IsRefreshing = false;
             IsBusy = false;
         }
