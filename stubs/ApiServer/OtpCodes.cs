@@ -7,17 +7,15 @@ namespace ApiServer;
 public class OtpCodes
 {
     private readonly ConcurrentDictionary<string, string> _pending = new();
-    private readonly ConcurrentDictionary<string, string> _lastSent = new();
 
     public void Send(string phone)
     {
         var code = RandomNumberGenerator.GetInt32(0, 1_000_000).ToString("D6");
         _pending[phone] = code;
-        _lastSent[phone] = code;
         Console.WriteLine($"SMS to {phone}: your code is {code}");
     }
 
-    public string? LastSentTo(string phone) => _lastSent.GetValueOrDefault(phone);
+    public string? PendingCodeFor(string phone) => _pending.GetValueOrDefault(phone);
 
     // A code signs in once: a right one is spent, a wrong one leaves it pending.
     public bool Spend(string phone, string code) => _pending.TryRemove(new KeyValuePair<string, string>(phone, code));

@@ -107,5 +107,5 @@ public class AuthServiceTests
     }
 
     private static string LastCode(TestApp app, string phone) =>
-        app.Api.Services.GetRequiredService<OtpCodes>().LastSentTo(phone)!;
+        app.Api.Services.GetRequiredService<OtpCodes>().PendingCodeFor(phone)!;
 }
